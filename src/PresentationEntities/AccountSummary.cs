@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VALNEVIK.Brivodex.API.Core;
 using System.ServiceModel;
 using VALNEVIK.Brivodex.API;
-using VALNEVIK.Brivodex.API.Enums;
 using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -36,8 +35,8 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
             { AccountType.Revenue, true },
             { AccountType.Equity, true },
             { AccountType.Expense, false },
-            { AccountType.OtherRevenue, false },
-            {AccountType.OtherExpense, true },
+            { AccountType.OtherRevenue, true },
+            {AccountType.OtherExpense, false },
             {AccountType.Branch, false }
         });
 
@@ -48,11 +47,11 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         [DataMember(EmitDefaultValue = false)]
         private static readonly ImmutableDictionary<AccountType, bool> BalanceSheetMap = new ImmutableDictionary<AccountType, bool>(new Dictionary<AccountType, bool>
         {
-            { AccountType.Asset, false },
-            { AccountType.CostOfSales, true },
+            { AccountType.Asset, true },
+            { AccountType.CostOfSales, false },
             { AccountType.Liability, true },
-            { AccountType.Revenue, true },
-            { AccountType.Equity, false },
+            { AccountType.Revenue, false },
+            { AccountType.Equity, true },
             { AccountType.Expense, false },
             { AccountType.OtherRevenue, false },
             {AccountType.OtherExpense, false },

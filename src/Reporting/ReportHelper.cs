@@ -1,4 +1,3 @@
-using VALNEVIK.Brivodex.API.Enums;
 using VALNEVIK.Brivodex.API.ValueObjects;
 using VALNEVIK.Brivodex.Utilities;
 using System;

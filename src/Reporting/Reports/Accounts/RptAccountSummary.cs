@@ -16,7 +16,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Reports.Accounts
     public class RptAccountSummary : IRptAccountSummary, IHaveProfitSplit
     {
         /// <summary>
-        /// Sets whether an account type counts as credit-normal. Only the nine listed types have an
+        /// Sets whether an account type counts as credit-normal. Only the ten listed types have an
         /// entry, so IsCredit depends on AccountType being one of them.
         /// </summary>
         [DataMember(EmitDefaultValue = false, Name = "IsCreditMap")]
@@ -25,13 +25,14 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Reports.Accounts
             {
                 { AccountType.Asset, false },
                 { AccountType.Bank, false },
-                { AccountType.CostOfSales, true },
+                { AccountType.CostOfSales, false },
                 { AccountType.Equity, true },
-                { AccountType.Expense, true },
+                { AccountType.Expense, false },
                 { AccountType.GST, false },
-                { AccountType.Income, false },
-                { AccountType.OtherExpenses, true },
-                { AccountType.OtherIncome, false }
+                { AccountType.Income, true },
+                { AccountType.Liability, true },
+                { AccountType.OtherExpenses, false },
+                { AccountType.OtherIncome, true }
             });
         /// <summary>
         /// Sets which account types go on the balance sheet. IsProfitAndLossAccount is simply the
@@ -41,13 +42,14 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Reports.Accounts
         private static readonly ImmutableDictionary<AccountType, bool> BalanceSheetMap =
             new ImmutableDictionary<AccountType, bool>(new Dictionary<AccountType, bool>
             {
-                { AccountType.Asset, false },
+                { AccountType.Asset, true },
                 { AccountType.Bank, true },
-                { AccountType.CostOfSales, true },
+                { AccountType.CostOfSales, false },
                 { AccountType.Equity, true },
                 { AccountType.Expense, false },
                 { AccountType.GST, false },
                 { AccountType.Income, false },
+                { AccountType.Liability, true },
                 { AccountType.OtherExpenses, false },
                 { AccountType.OtherIncome, false }
             });
