@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using VALNEVIK.Brivodex.API.Core;
 using System.ServiceModel;
 using VALNEVIK.Brivodex.API;
+using VALNEVIK.Brivodex.API.Enums;
 using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

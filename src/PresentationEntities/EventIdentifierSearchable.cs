@@ -1,7 +1,7 @@
 using System;
 
 using System.Runtime.Serialization;
-using VALNEVIK.Brivodex.API;
+using VALNEVIK.Brivodex.API.Enums;
 using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
 
 namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
@@ -76,7 +76,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         [field: DataMember(EmitDefaultValue = false, Name = "EventIdentifier")] public override string EventIdentifier { get; set; }
 
         [field: DataMember(EmitDefaultValue = false, Name = "BusinessEventUid")] public Guid? BusinessEventUid { get; set; }
-        [field: DataMember(EmitDefaultValue = false, Name = "SourceJournal")] public SourceJournalType SourceJournal { get; set; }
+        [field: DataMember(EmitDefaultValue = false, Name = "SourceJournal")] public SourceJournalTypes SourceJournal { get; set; }
 
         [field: DataMember(EmitDefaultValue = false, Name = "BusinessEventType")] public int BusinessEventType { get; set; }
 				

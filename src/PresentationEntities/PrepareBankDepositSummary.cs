@@ -3,7 +3,6 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
     using System;
     using System.Runtime.Serialization;
 
-    using VALNEVIK.Brivodex.API.Entities.Lines;
     using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
 
     /// <summary>

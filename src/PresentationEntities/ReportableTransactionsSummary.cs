@@ -3,8 +3,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
     using System;
     using System.Runtime.Serialization;
 
-    using VALNEVIK.Brivodex.API;
-    using VALNEVIK.Brivodex.API.Compliance;
+    using VALNEVIK.Brivodex.API.Enums;
     using VALNEVIK.Brivodex.API.Entities;
     using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
 
@@ -38,7 +37,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         /// Gets the journal type for the transaction.
         /// </summary>
         [field: DataMember(EmitDefaultValue = false, Name = "JournalType")]
-        public SourceJournalType JournalType { get; set; }
+        public SourceJournalTypes JournalType { get; set; }
 
         /// <summary>
         ///     Gets or sets the ID of the card to the transaction belongs to pay to.

@@ -1,3 +1,4 @@
+using VALNEVIK.Brivodex.API.Enums;
 using VALNEVIK.Brivodex.API.ValueObjects;
 using VALNEVIK.Brivodex.Utilities;
 using System;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -19,19 +20,28 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Tests
                 .ToList();
             Assert.NotEmpty(types);
 
-            var failures = types.Where(t => !RoundTrips(t)).Select(t => t.FullName).ToList();
+            var knownTypes = typeof(ReportHelper).Assembly.GetTypes()
+                .Where(t => t.IsDefined(typeof(DataContractAttribute), false) && !t.ContainsGenericParameters).ToList();
+            var failures = types.Select(t => RoundTripFailure(t, knownTypes)).Where(f => f != null).ToList();
 
-            Assert.Empty(failures);
+            Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
         }
 
-        private static bool RoundTrips(Type type)
+        private static string RoundTripFailure(Type type, IEnumerable<Type> knownTypes)
         {
-            var serializer = new DataContractSerializer(type);
-            using (var stream = new MemoryStream())
+            try
             {
-                serializer.WriteObject(stream, Activator.CreateInstance(type));
-                stream.Position = 0;
-                return serializer.ReadObject(stream).GetType() == type;
+                var serializer = new DataContractSerializer(type, knownTypes);
+                using (var stream = new MemoryStream())
+                {
+                    serializer.WriteObject(stream, Activator.CreateInstance(type));
+                    stream.Position = 0;
+                    return serializer.ReadObject(stream).GetType() == type ? null : type.FullName;
+                }
+            }
+            catch (Exception e)
+            {
+                return type.FullName + ": " + e.Message;
             }
         }
     }

@@ -5,6 +5,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities.Lookups
 
     using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
     using VALNEVIK.Brivodex.API.Entities;
+    using VALNEVIK.Brivodex.API.Enums;
     using VALNEVIK.Brivodex.Services.Presentation.BusinessDomainMappingRules;
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities.Lookups
     using System.Runtime.Serialization;
 
     using VALNEVIK.Brivodex.API.Entities;
-    using VALNEVIK.Brivodex.API.Entities.Lines;
     using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
 
     /// <summary>

@@ -4,7 +4,6 @@ using VALNEVIK.Brivodex.API.Core;
 using VALNEVIK.Brivodex.API.Entities;
 using VALNEVIK.Brivodex.API.Enums;
 using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
-using VALNEVIK.Brivodex.Utilities.Common;
 
 namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities.Lookups
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using VALNEVIK.Brivodex.API.Core;
 using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
-using VALNEVIK.Brivodex.Utilities.Common;
 
 namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities.Lookups
 {

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using VALNEVIK.Brivodex.API.Core;
 using VALNEVIK.Brivodex.API.Enums;
 using VALNEVIK.Brivodex.Presentation.API.PresentationEntities;
-using VALNEVIK.Brivodex.Utilities.Common;
 
 namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities.Lookups
 {

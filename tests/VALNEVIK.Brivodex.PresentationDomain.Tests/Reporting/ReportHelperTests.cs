@@ -1,4 +1,5 @@
 using System;
+using VALNEVIK.Brivodex.API.Enums;
 using VALNEVIK.Brivodex.API.ValueObjects;
 using VALNEVIK.Brivodex.PresentationDomain.Reporting;
 using Xunit;

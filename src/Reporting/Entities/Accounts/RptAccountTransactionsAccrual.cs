@@ -1,6 +1,4 @@
 using VALNEVIK.Brivodex.API.Entities;
-using VALNEVIK.Brivodex.Report.API.Entities.Accounts;
-using VALNEVIK.Brivodex.Report.API.Utilities;
 using VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Cards;
 using VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Jobs;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Accounts;

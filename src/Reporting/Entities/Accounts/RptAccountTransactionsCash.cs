@@ -33,7 +33,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Accounts
         [DataMember(EmitDefaultValue = false)]
         public int EventId { get; set; }
         [DataMember(EmitDefaultValue = false)]
-        public SourceJournalType JournalType { get; set; }
+        public SourceJournalTypes JournalType { get; set; }
         [DataMember(EmitDefaultValue = false)]
         public string IDNumber { get; set; }
         [DataMember(EmitDefaultValue = false)]

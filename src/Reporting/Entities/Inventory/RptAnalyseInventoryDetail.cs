@@ -1,6 +1,4 @@
 using System;
-using VALNEVIK.Brivodex.Framework.Data.Entities.Jobs;
-using VALNEVIK.Brivodex.Framework.Data.Entities.Locations;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Jobs;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Locations;

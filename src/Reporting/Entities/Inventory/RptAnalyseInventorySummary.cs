@@ -1,4 +1,3 @@
-using VALNEVIK.Brivodex.Framework.Data.Entities.Locations;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Locations;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Sales;

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using VALNEVIK.Brivodex.Report.API.Entities;
-using VALNEVIK.Brivodex.Report.API.Entities.Locations;
-using VALNEVIK.Brivodex.Report.PEntities.Entity.Admin;
-using VALNEVIK.Brivodex.Report.PEntities.Entity.Sales.StockLevels;
-using VALNEVIK.Brivodex.Report.PEntities.ValueEntity.Sales;
-using VALNEVIK.Brivodex.Report.PEntities.ValueEntity.Sales.EnumOption;
+using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Locations;
 using VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Locations;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory;
 using System.Runtime.Serialization;

@@ -2,8 +2,6 @@ using System;
 using VALNEVIK.Brivodex.API.Core;
 using VALNEVIK.Brivodex.BusinessLayer.Utilities;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory;
-using VALNEVIK.Brivodex.Report.PEntities.Entity.Admin;
-using VALNEVIK.Brivodex.Report.PEntities.ValueEntity.Sales;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Jobs;
 using VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Jobs;
 using System.Runtime.Serialization;

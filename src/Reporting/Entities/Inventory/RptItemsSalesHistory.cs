@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory.Items;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Locations;
-using VALNEVIK.Brivodex.Report.PEntities.Entity.Sales.StockLevels;
-using VALNEVIK.Brivodex.Report.PEntities.ValueEntity.Sales;
 using VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Common;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,4 @@
-using VALNEVIK.Brivodex.API;
+using VALNEVIK.Brivodex.API.Enums;
 using VALNEVIK.Brivodex.API.Core;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.SBE;
 using System;
@@ -73,7 +73,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.SBE
 		}
 
 		[field: Runtime.Serialization.DataMember(EmitDefaultValue = false, Name = "JournalType")]
-		public SourceJournalType JournalType
+		public SourceJournalTypes JournalType
 		{
 			get;
 			set;

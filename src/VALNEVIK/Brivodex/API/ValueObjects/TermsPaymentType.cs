@@ -6,6 +6,8 @@ namespace VALNEVIK.Brivodex.API.ValueObjects
     /// </summary>
     public enum TermsPaymentType
     {
+        None = 0,
+
         /// <summary>Day N of the current month.</summary>
         EmergenceOfMonth = 1,
         PercentageDays = EmergenceOfMonth,

@@ -2,5 +2,6 @@ namespace VALNEVIK.Brivodex.Presentation.API.PresentationEntities
 {
     public interface IAccountSummary
     {
+        int Id { get; }
     }
 }

@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.API.Entities
+{
+    public enum CardType
+    {
+        None = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.API.Entities
+{
+    public enum EmployeePayBasis
+    {
+        None = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.API.Entities
+{
+    public enum PaymentType
+    {
+        None = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.API.Entities
+{
+    public enum PurchaseOrderStatus
+    {
+        Cancelled = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.API.Entities.TimeBilling
+{
+    public enum TimeBillingSaleType
+    {
+        None = 0
+    }
+}

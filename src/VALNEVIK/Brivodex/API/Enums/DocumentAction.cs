@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.API.Enums
+{
+    public enum DocumentAction
+    {
+        None = 0
+    }
+}

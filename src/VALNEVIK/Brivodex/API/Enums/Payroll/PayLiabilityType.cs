@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.API.Enums.Payroll
+{
+    public enum PayLiabilityType
+    {
+        None = 0
+    }
+}

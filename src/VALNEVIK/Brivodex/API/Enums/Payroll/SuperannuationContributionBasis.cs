@@ -1,0 +1,6 @@
+namespace VALNEVIK.Brivodex.API.Enums.Payroll
+{
+    public enum SuperannuationContributionBasis
+    {
+    }
+}

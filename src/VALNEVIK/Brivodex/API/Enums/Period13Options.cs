@@ -1,0 +1,8 @@
+namespace VALNEVIK.Brivodex.API.Enums
+{
+    public enum Period13Options
+    {
+        Period13OnlyActivity = 1,
+        ExcludePeriod13Activity = 2
+    }
+}

@@ -1,0 +1,6 @@
+namespace VALNEVIK.Brivodex.API.Presentation.PresentationEntities
+{
+    public interface IAgedTransactionItem
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VALNEVIK.Brivodex.API.ValueObjects
+{
+    public interface ITerm
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace VALNEVIK.Brivodex.Presentation.API.PresentationEntities
+{
+    public interface IScheduleList
+    {
+        DateTime? NextDue { get; }
+
+        IScheduleList Clone();
+    }
+}

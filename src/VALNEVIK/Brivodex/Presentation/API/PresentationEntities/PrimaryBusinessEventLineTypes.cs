@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.Presentation.API.PresentationEntities
+{
+    public enum PrimaryBusinessEventLineTypes
+    {
+        None = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.Presentation.API.PresentationEntities
+{
+    public enum PrintingReceiptType
+    {
+        None = 0
+    }
+}

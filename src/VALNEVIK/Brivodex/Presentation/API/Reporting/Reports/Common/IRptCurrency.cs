@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Common
+{
+    public interface IRptCurrency
+    {
+        string Code { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory
+{
+    public interface IRptItemsRegisterDetail
+    {
+    }
+}

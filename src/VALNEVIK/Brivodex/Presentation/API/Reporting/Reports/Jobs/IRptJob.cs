@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Jobs
+{
+    public interface IRptJob
+    {
+        int Id { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.TimeBilling
+{
+    public enum ActivityStatus
+    {
+        None = 0
+    }
+}

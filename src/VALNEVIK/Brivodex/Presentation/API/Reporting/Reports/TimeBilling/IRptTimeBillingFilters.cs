@@ -1,0 +1,6 @@
+namespace VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.TimeBilling
+{
+    public interface IRptTimeBillingFilters
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VALNEVIK.Brivodex.Report.API.Entities
+{
+    public interface IRptReceivablesReconciliationDetailInvoiceLines
+    {
+    }
+}
