@@ -33,11 +33,11 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
 
         /// <summary>
         /// Not a data member, so it is recomputed on the client. It is null if either OnHand or
-        /// OnOrder is null, and it subtracts OnOrder. Example: 10 on hand and 4 on order gives 6.
+        /// OnOrder is null, and it adds OnOrder. Example: 10 on hand and 4 on order gives 14.
         /// </summary>
         public Double? NetOnHand
         {
-            get { return OnHand - OnOrder; }
+            get { return OnHand + OnOrder; }
         }
 
         [DataMember(EmitDefaultValue = false, Order = 7)]
