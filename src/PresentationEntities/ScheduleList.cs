@@ -213,14 +213,13 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         }
 
         /// <summary>
-        /// Approximates the number of months elapsed as whole 28-day blocks, then adds the step to
-        /// the start date. For example, start Jan 31 and next due Feb 28 (28 days) with months 1
+        /// Counts the calendar months from the start date to the current due date, then adds the
+        /// step to the start date. For example, start Jan 31 and next due Feb 28 with months 1
         /// gives Jan 31 + 2 months = Mar 31.
         /// </summary>
         private DateTime CalculateNextDueByMonth(DateTime startDate, DateTime nextDue, int months)
         {
-            int days = (nextDue - startDate).Days;
-            int addMonths = days / 28 + months;
+            int addMonths = (nextDue.Year - startDate.Year) * 12 + nextDue.Month - startDate.Month + months;
             var date = startDate.AddMonths(addMonths);
             // A month-end start keeps every result on the last day of its month.
             if (DateUtility.IsLastDayInMonth(startDate))
