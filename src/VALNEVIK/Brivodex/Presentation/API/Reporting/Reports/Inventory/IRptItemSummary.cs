@@ -1,6 +1,6 @@
 namespace VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory
 {
-    public interface IRptItemSummary
+    public interface IRptItemSummary : VALNEVIK.Brivodex.API.Core.IEntity
     {
         string ItemNumber { get; }
 
