@@ -1,6 +1,8 @@
+using VALNEVIK.Brivodex.API.Core;
+
 namespace VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory
 {
-    public interface IRptItemSummary : VALNEVIK.Brivodex.API.Core.IEntity
+    public interface IRptItemSummary : IEntity
     {
         string ItemNumber { get; }
 
