@@ -13,7 +13,8 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Reports.Accounts
     {
 
         /// <summary>
-        /// Picks one of the three precomputed totals. Any option not listed uses TotalActivity.
+        /// Picks one of the three precomputed totals. ExcludePeriod13Activity, and any option not
+        /// listed, uses TotalActivity.
         /// </summary>
         public static RptBalanceSheet ToRptBalanceSheet(this RptBalanceSheetQueryResult queryResult, Period13Options options)
         {
@@ -23,7 +24,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Reports.Accounts
                 case Period13Options.Period13OnlyActivity:
                     balance = queryResult.TotalPeriod13OnlyActivity;
                     break;
-                case Period13Options.ExcludePeriod13Activity:
+                case Period13Options.IncludePeriod13Activity:
                     balance = queryResult.TotalIncludingPeriod13Activity;
                     break;
                 default:
@@ -66,7 +67,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Reports.Accounts
                     totalActivityLastYear = queryResult.TotalPeriod13OnlyActivityLastYear;
                     totalForeignActivityLastYear = queryResult.TotalPeriod13OnlyActivityForeignLastYear;
                     break;
-                case Period13Options.ExcludePeriod13Activity:
+                case Period13Options.IncludePeriod13Activity:
                     totalActivityThisYear = queryResult.TotalIncludingPeriod13ActivityThisYear;
                     totalForeignActivityThisYear = queryResult.TotalIncludingPeriod13ActivityForeignThisYear;
                     totalActivityLastYear = queryResult.TotalIncludingPeriod13ActivityLastYear;
