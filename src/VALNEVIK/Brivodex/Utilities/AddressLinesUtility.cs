@@ -13,10 +13,10 @@ namespace VALNEVIK.Brivodex.Utilities
         /// </summary>
         public static AddressLinesBlock GetAddressLinesBlock(string addressBlock)
         {
-            var lines = (addressBlock ?? string.Empty).Split(LineBreaks, System.StringSplitOptions.None);
+            var lines = addressBlock == null ? new string[0] : addressBlock.Split(LineBreaks, System.StringSplitOptions.None);
             return new AddressLinesBlock
             {
-                Line1 = lines.Length > 0 && addressBlock != null ? lines[0] : null,
+                Line1 = lines.Length > 0 ? lines[0] : null,
                 Line2 = lines.Length > 1 ? lines[1] : null,
                 Line3 = lines.Length > 2 ? lines[2] : null,
                 Line4 = lines.Length > 3 ? lines[3] : null,

@@ -5,6 +5,5 @@ namespace VALNEVIK.Brivodex.Presentation.API.PresentationEntities
     /// </summary>
     public interface ILookupKey
     {
-        int Id { get; }
     }
 }

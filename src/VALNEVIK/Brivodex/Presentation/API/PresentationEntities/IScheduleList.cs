@@ -5,7 +5,5 @@ namespace VALNEVIK.Brivodex.Presentation.API.PresentationEntities
     public interface IScheduleList
     {
         DateTime? NextDue { get; }
-
-        IScheduleList Clone();
     }
 }
