@@ -8,7 +8,7 @@ namespace VALNEVIK.Brivodex.BusinessLayer.Utilities
     /// An amount in local currency together with its value in the transaction's currency.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "", IsReference = true)]
+    [DataContract(IsReference = true)]
     public class AmountValue : IAmount
     {
         /// <summary>
