@@ -43,11 +43,5 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
 
         [field: DataMember(EmitDefaultValue = false, Name = "SuperannuationType")]
         public SuperannuationType SuperannuationType { get; set; }
-
-        /// <summary>
-        /// A DateOccurred equal to DateTime.MinValue is not emitted, and reads back as MinValue.
-        /// </summary>
-        [field: DataMember(EmitDefaultValue = false, Name = "DateOccurred")]
-        public DateTime DateOccurred { get; set; }
     }
 }

@@ -34,6 +34,14 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Tests.PresentationEntities
         }
 
         [Fact]
+        public void PayLiabilityRow_ShowsTheDateItWasGiven()
+        {
+            var liability = new PayLiabilitySummary { DateOccurred = new DateTime(2024, 3, 31), Amount = 780m };
+
+            Assert.Equal(new DateTime(2024, 3, 31), liability.Date);
+        }
+
+        [Fact]
         public void EmployeePaymentEvent_IsSearchedByItsChequeNumber()
         {
             var payment = new EmployeePaymentEventSummary(1, 2, "CHQ0042", "Payee", DateTime.Today, 250.5m, null, Guid.Empty);
