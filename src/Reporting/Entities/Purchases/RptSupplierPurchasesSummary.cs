@@ -29,16 +29,14 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Purchases
         public String SupplierInvNo { get; set; }
         /// <summary>
         /// Derived from Term, the payment type and days for balance due, and DateOccurred, so Term
-        /// must be set for any status other than Open, Closed or Unknown or the getter throws a
-        /// null reference.
+        /// must be set for an open purchase or the getter throws a null reference.
         /// </summary>
         public DateTime? DueDate
         {
             get
             {
-                // Open, Closed and Unknown give no due date, so the property is null for them.
-                if (Status != PurchaseReportStatus.Open
-                    && Status != PurchaseReportStatus.Closed
+                // Closed and Unknown give no due date, so the property is null for them.
+                if (Status != PurchaseReportStatus.Closed
                     && Status != PurchaseReportStatus.Unknown)
                 {
                     return VALNEVIK.Brivodex.PresentationDomain.Reporting.ReportHelper

@@ -10,8 +10,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Tests.Reporting.Entities
     public class SupplierPurchasesTests
     {
         [Theory]
-        [InlineData((PurchaseReportStatus)3, "2024-04-14")]
-        [InlineData(PurchaseReportStatus.Open, null)]
+        [InlineData(PurchaseReportStatus.Open, "2024-04-14")]
         [InlineData(PurchaseReportStatus.Closed, null)]
         [InlineData(PurchaseReportStatus.Unknown, null)]
         public void DueDate_FollowsTheCardsTerms(PurchaseReportStatus status, string expected)
