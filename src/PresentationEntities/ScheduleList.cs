@@ -171,10 +171,10 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
                     theSchdule.NextDue = schedule.NextDue.Value.AddDays(14);
                     break;
                 case ScheduleFrequency.FourWeekly:
-                    // Requires NextDue2 and StartDate. The pending second date becomes NextDue,
+                    // Requires NextDue2. The pending second date becomes NextDue,
                     // and a new second date is computed one month on from the current NextDue.
                     var tempDate = theSchdule.NextDue2.Value;
-                    theSchdule.NextDue2 = CalculateNextDueByMonth(theSchdule.StartDate.Value, schedule.NextDue.Value, 1);
+                    theSchdule.NextDue2 = CalculateNextDueByMonth(schedule.NextDue.Value, schedule.NextDue.Value, 1);
                     theSchdule.NextDue = tempDate;
                     break;
                 case ScheduleFrequency.Every3Weeks:

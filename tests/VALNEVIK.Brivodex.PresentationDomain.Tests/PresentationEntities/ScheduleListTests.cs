@@ -43,6 +43,23 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Tests.PresentationEntities
                 Assert.Equal(D(expectedNextDue2), schedule.NextDue2);
         }
 
+        [Fact]
+        public void Reschedule_KeepsBothDatesOfATwiceMonthlySchedule()
+        {
+            var schedule = new ScheduleList
+            {
+                Frequency = ScheduleFrequency.FourWeekly, StartDate = D("2024-01-01"), NextDue = D("2024-01-01"), NextDue2 = D("2024-01-15")
+            };
+            var expected = new[] { "2024-01-15", "2024-02-01", "2024-02-01", "2024-02-15", "2024-02-15", "2024-03-01" };
+
+            for (int i = 0; i < expected.Length; i += 2)
+            {
+                schedule.Reschedule(schedule);
+                Assert.Equal(D(expected[i]), schedule.NextDue);
+                Assert.Equal(D(expected[i + 1]), schedule.NextDue2);
+            }
+        }
+
         [Theory]
         [InlineData("2024-03-01", "2024-02-01", null, true)]
         [InlineData("2024-01-01", "2024-02-01", 0, false)]
