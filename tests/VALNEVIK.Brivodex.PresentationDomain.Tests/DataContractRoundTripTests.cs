@@ -33,21 +33,22 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Tests
         [Fact]
         public void AnAmountSurvivesInRowsOfEitherNamespace()
         {
-            var ledgerLine = RoundTrip(new RptGeneralLedgerDetail(1234.56m) { IsCredit = true });
-            var registerLine = RoundTrip(new RptItemsRegisterDetail(78.9m));
+            var amountType = new[] { typeof(AmountValue) };
+            var ledgerLine = (RptGeneralLedgerDetail)RoundTrip(new RptGeneralLedgerDetail(1234.56m) { IsCredit = true }, amountType);
+            var registerLine = (RptItemsRegisterDetail)RoundTrip(new RptItemsRegisterDetail(78.9m), amountType);
 
             Assert.Equal(1234.56m, ledgerLine.Credit);
             Assert.Equal(78.9m, registerLine.Amount.Value);
         }
 
-        private static T RoundTrip<T>(T value)
+        private static object RoundTrip(object value, IEnumerable<Type> knownTypes)
         {
-            var serializer = new DataContractSerializer(typeof(T), new[] { typeof(AmountValue) });
+            var serializer = new DataContractSerializer(value.GetType(), knownTypes);
             using (var stream = new MemoryStream())
             {
                 serializer.WriteObject(stream, value);
                 stream.Position = 0;
-                return (T)serializer.ReadObject(stream);
+                return serializer.ReadObject(stream);
             }
         }
 
@@ -55,13 +56,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Tests
         {
             try
             {
-                var serializer = new DataContractSerializer(type, knownTypes);
-                using (var stream = new MemoryStream())
-                {
-                    serializer.WriteObject(stream, Activator.CreateInstance(type));
-                    stream.Position = 0;
-                    return serializer.ReadObject(stream).GetType() == type ? null : type.FullName;
-                }
+                return RoundTrip(Activator.CreateInstance(type), knownTypes).GetType() == type ? null : type.FullName;
             }
             catch (Exception e)
             {
