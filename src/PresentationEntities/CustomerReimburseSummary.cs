@@ -45,11 +45,16 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         [field: DataMember(EmitDefaultValue = false, Name = "CardId")]
         public int? CardId { get; set; }
         /// <summary>
-        /// This holds a System.Type value and is serialized as a DataMember like the other fields.
-        /// A null value is omitted.
+        /// This holds a System.Type value. It crosses the boundary by its assembly-qualified name,
+        /// as DomainType, and a null value is omitted.
         /// </summary>
-        [field: DataMember(EmitDefaultValue = false, Name = "DomainType")]
         public Type DomainType { get; set; }
+        [DataMember(EmitDefaultValue = false, Name = "DomainType")]
+        private string DomainTypeName
+        {
+            get { return DomainType?.AssemblyQualifiedName; }
+            set { DomainType = value == null ? null : Type.GetType(value); }
+        }
         [field: DataMember(EmitDefaultValue = false, Name = "ItemId")]
         public int? ItemId { get; set; }
         [field: DataMember(EmitDefaultValue = false, Name = "UnitCount")]

@@ -28,7 +28,12 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         public decimal? Cost { get; set; }
         [DataMember(Name = "CardId", EmitDefaultValue = false)]
         public int? CardId { get; set; }
-        [DataMember(Name = "DomainType", EmitDefaultValue = false)]
         public Type DomainType { get; set; }
+        [DataMember(Name = "DomainType", EmitDefaultValue = false)]
+        private string DomainTypeName
+        {
+            get { return DomainType?.AssemblyQualifiedName; }
+            set { DomainType = value == null ? null : Type.GetType(value); }
+        }
 	}
 }

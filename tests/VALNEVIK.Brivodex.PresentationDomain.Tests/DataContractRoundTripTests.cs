@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using VALNEVIK.Brivodex.BusinessLayer.Utilities;
+using VALNEVIK.Brivodex.PresentationDomain.PresentationEntities;
 using VALNEVIK.Brivodex.PresentationDomain.Reporting;
 using VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Accounts;
 using VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Inventory;
@@ -39,6 +40,16 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Tests
 
             Assert.Equal(1234.56m, ledgerLine.Credit);
             Assert.Equal(78.9m, registerLine.Amount.Value);
+        }
+
+        [Fact]
+        public void AReimburseLineKeepsTheTypeOfItsSource()
+        {
+            var customerLine = (CustomerReimburseSummary)RoundTrip(new CustomerReimburseSummary { DomainType = typeof(AmountValue) }, Type.EmptyTypes);
+            var jobLine = (JobReimburseSummary)RoundTrip(new JobReimburseSummary { DomainType = typeof(AmountValue) }, Type.EmptyTypes);
+
+            Assert.Equal(typeof(AmountValue), customerLine.DomainType);
+            Assert.Equal(typeof(AmountValue), jobLine.DomainType);
         }
 
         private static object RoundTrip(object value, IEnumerable<Type> knownTypes)

@@ -149,10 +149,8 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Sales
 		{
 			get
 			{
-				// The currency id comes from SaleAmountValue, so this getter also needs
-				// TaxAmountValue and FreightValue to be non-null.
 				return Status != SaleReportStatus.Closed
-					? new AmountValue(decimal.Round(TotalAmountValue.ValueInLocalCurrency - AppliedAmountValue.ValueInLocalCurrency, 2), decimal.Round(TotalAmountValue.Value - AppliedAmountValue.Value, 2), SaleAmountValue.ForeignCurrencyId)
+					? new AmountValue(decimal.Round(TotalAmountValue.ValueInLocalCurrency - AppliedAmountValue.ValueInLocalCurrency, 2), decimal.Round(TotalAmountValue.Value - AppliedAmountValue.Value, 2), TotalAmountValue.ForeignCurrencyId)
 					: null;
 			}
 		}
