@@ -119,7 +119,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
             {
                 // Positive once InternalDueDate has passed, negative before it. Example: due three
                 // days ago gives 3.
-                return (int)(DateUtility.TodayForServices() - InternalDueDate).Days;
+                return (DateUtility.TodayForServices() - InternalDueDate).Days;
             }
         }
 

@@ -68,7 +68,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         /// The foreign amount only counts while a currency code is present. For example, a stored
         /// 120.50 with an empty or null code reads as null.
         /// </summary>
-        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : (decimal?)_amountForeign;
+        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : _amountForeign;
 
         [DataMember(EmitDefaultValue = false)]
         public string EmailAddress1 { get; set; }

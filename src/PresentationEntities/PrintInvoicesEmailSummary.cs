@@ -33,7 +33,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         /// The foreign amount is hidden unless ForeignCurrencyCode has text. For example, 80 with
         /// the code "" gives null.
         /// </summary>
-        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : (decimal?)_amountForeign;
+        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : _amountForeign;
 
         [DataMember(EmitDefaultValue = false, Name = "_foreignCurrencyCode")]
         private readonly string _foreignCurrencyCode;

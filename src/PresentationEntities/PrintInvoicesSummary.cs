@@ -56,7 +56,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         /// Returns null whenever the currency code is null or empty, even if a foreign amount was
         /// stored.
         /// </summary>
-        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : (decimal?)_amountForeign;
+        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : _amountForeign;
 
         /// <summary>
         /// The member name "_foreignCurrencyCode" is part of the wire contract and also controls

@@ -46,7 +46,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         /// Returns null for a missing currency code. For example, 45.00 with a null code gives
         /// null.
         /// </summary>
-        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : (decimal?)_amountForeign;
+        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : _amountForeign;
 
         /// <summary>
         /// This wire name must stay "_foreignCurrencyCode" to match the other tier.

@@ -52,7 +52,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
         /// Gives null when the currency code is null or empty, so a stored foreign value is only
         /// seen with a code.
         /// </summary>
-        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : (decimal?)_amountForeign;
+        public decimal? AmountForeign => string.IsNullOrEmpty(_foreignCurrencyCode) ? null : _amountForeign;
 
         [DataMember(EmitDefaultValue = false, Name = "_foreignCurrencyCode")]
         private readonly string _foreignCurrencyCode;
