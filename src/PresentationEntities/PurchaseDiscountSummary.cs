@@ -130,11 +130,10 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
 
                     case TermsPaymentType.XNext30Days:
                     {
-                        DateTime date = this.DateOccurred;
                         // The discount days are counted from the first day of the month after the
                         // transaction. For example, 15 days after a January 20 transaction gives
                         // February 15, capped below at the last day of February.
-                        var firstMonthsDay = DateUtility.GetFirstDayOfThisMonth(date.AddMonths(1));
+                        var firstMonthsDay = DateUtility.GetFirstDayOfThisMonth(this.DateOccurred.AddMonths(1));
                         var lastDayOfDiscountPeriod =
                             firstMonthsDay.AddDays(this.TermDiscountDays - 1);
 
@@ -148,20 +147,18 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
 
                     case TermsPaymentType.XNext31Days:
                     {
-                        DateTime date = this.DateOccurred;
                         // Same start as XNext30Days but with no cap at the month's end. For
                         // example, 40 days after a January transaction gives March 12 in a
                         // non-leap year.
-                        return DateUtility.GetFirstDayOfThisMonth(date.AddMonths(1)).AddDays(this.TermDiscountDays - 1);
+                        return DateUtility.GetFirstDayOfThisMonth(this.DateOccurred.AddMonths(1)).AddDays(this.TermDiscountDays - 1);
                     }
 
                     case TermsPaymentType.WithinXDays:
                     default:
                     {
-                        DateTime date = this.DateOccurred;
                         // The discount expires TermDiscountDays after the transaction date itself.
                         // For example, 7 days after June 3 gives June 10.
-                        return date.AddDays(this.TermDiscountDays);
+                        return this.DateOccurred.AddDays(this.TermDiscountDays);
                     }
                 }
             }

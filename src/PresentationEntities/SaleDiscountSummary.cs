@@ -141,17 +141,14 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
                     // March 7 or 6.
                     case TermsPaymentType.PercentageAfterEOM:
                         {
-                            var firstDayOfInvoicedMonth = DateOccurred;
-
-                            return DateUtility.GetFirstDayOfThisMonth(firstDayOfInvoicedMonth.AddMonths(1)).AddDays(TermDiscountDays - 1);
+                            return DateUtility.GetFirstDayOfThisMonth(DateOccurred.AddMonths(1)).AddDays(TermDiscountDays - 1);
                         }
 
                     // Plain offset from the sale date. For example, 7 days from the 3rd gives the
                     // 10th.
                     default:
                         {
-                            var discountExpirationDay = DateOccurred;
-                            return discountExpirationDay.AddDays(TermDiscountDays);
+                            return DateOccurred.AddDays(TermDiscountDays);
                         }
                 }
             }
