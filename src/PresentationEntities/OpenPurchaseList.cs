@@ -128,11 +128,11 @@ namespace VALNEVIK.Brivodex.PresentationDomain.PresentationEntities
             get
             {
                 // Counts days left until InternalDueDate, not until DiscountDueDate.
-                TimeSpan dueDatediscountDatediff = InternalDueDate - DateUtility.TodayForServices();
+                TimeSpan timeUntilDue = InternalDueDate - DateUtility.TodayForServices();
                 // Past dates clamp to 0 so the figure is never negative.
-                if (dueDatediscountDatediff.Days < 0)
+                if (timeUntilDue.Days < 0)
                     return 0;
-                return dueDatediscountDatediff.Days;
+                return timeUntilDue.Days;
             }
         }
 
