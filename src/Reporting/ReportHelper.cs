@@ -59,39 +59,39 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting
             var thisMonthNumberOfDays = DateTime.DaysInMonth(dateOccurred.Year, dateOccurred.Month);
             var nextMonthNumberOfDays = DateTime.DaysInMonth(nextMonthDate.Year, nextMonthDate.Month);
 
-            var date = numberOfDays;
+            var days = numberOfDays;
 
             switch (type)
             {
                 case TermsPaymentType.DayOfMonth:
                 case TermsPaymentType.WithinPeriod:
                 case TermsPaymentType.NetPayable:
-                    return dateOccurred.AddDays(date);
+                    return dateOccurred.AddDays(days);
                 // The day count is a day of the month here. With 15 Mar: 0 gives the month-end, 10
                 // (already past) gives month-end + 10 = 10 Apr, 20 gives 20 Mar, and 40 is capped
                 // to 31, giving 31 Mar.
                 case TermsPaymentType.OfCurrentMonth:
-                    if (date == 0)
+                    if (days == 0)
                         return endOfTheMonthDate;
                     // A day earlier than the transaction day rolls into next month by counting
                     // from this month-end.
-                    if (date < dateOccurred.Day)
-                        return endOfTheMonthDate.AddDays(date);
-                    if (date > thisMonthNumberOfDays)
-                        date = thisMonthNumberOfDays;
-                    return dateOccurred.AddDays(date - dateOccurred.Day);
+                    if (days < dateOccurred.Day)
+                        return endOfTheMonthDate.AddDays(days);
+                    if (days > thisMonthNumberOfDays)
+                        days = thisMonthNumberOfDays;
+                    return dateOccurred.AddDays(days - dateOccurred.Day);
                 // The count runs from this month-end, with no cap. Zero means the whole of next
                 // month: from 31 Mar, 0 becomes 30, giving 30 Apr.
                 case TermsPaymentType.OfFollowingMonth:
-                    if (date == 0)
-                        date = nextMonthNumberOfDays;
-                    return endOfTheMonthDate.AddDays(date);
+                    if (days == 0)
+                        days = nextMonthNumberOfDays;
+                    return endOfTheMonthDate.AddDays(days);
                 // Like the case above, but capped at the length of next month: from 31 Mar, 45
                 // becomes 30, giving 30 Apr.
                 case TermsPaymentType.FollowingMonth:
-                    if (date == 0 || date > nextMonthNumberOfDays)
-                        date = nextMonthNumberOfDays;
-                    return endOfTheMonthDate.AddDays(date);
+                    if (days == 0 || days > nextMonthNumberOfDays)
+                        days = nextMonthNumberOfDays;
+                    return endOfTheMonthDate.AddDays(days);
                 default:
                     return dateOccurred;
             }
