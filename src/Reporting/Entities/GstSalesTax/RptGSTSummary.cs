@@ -149,12 +149,12 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.GstSalesTax
 				{
 					return null;
 				}
-				decimal returl = this._saleValue.Value;
+				decimal total = this._saleValue.Value;
 				if (this.TaxCollected != null)
 				{
-					returl += this.TaxCollected.Value;
+					total += this.TaxCollected.Value;
 				}
-				return returl;
+				return total;
 			}
 			set { this._saleValue = value; }
 		}
@@ -173,12 +173,12 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.GstSalesTax
 				{
 					return null;
 				}
-				decimal returl = this._purchaseValue.Value;
+				decimal total = this._purchaseValue.Value;
 				if (this.TaxPaid != null)
 				{
-					returl += this.TaxPaid.Value;
+					total += this.TaxPaid.Value;
 				}
-				return returl;
+				return total;
 			}
 			set { this._purchaseValue = value; }
 		}
