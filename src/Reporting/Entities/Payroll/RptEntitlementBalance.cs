@@ -66,11 +66,9 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Payroll
         {
             get
             {
-                var availableHours = AvailableHours;
-                var hourlyRate = HourlyRate;
                 // Null when there are no available hours. Otherwise hours times rate, for example
                 // 7.5 hours at 40 gives 300. A rate of 0 gives 0, not null.
-                return !availableHours.HasValue ? (decimal?)null : availableHours.GetValueOrDefault() * hourlyRate;
+                return AvailableHours * HourlyRate;
             }
         }
 
