@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using VALNEVIK.Brivodex.API.Core;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Inventory;
 using VALNEVIK.Brivodex.Presentation.API.Reporting.Reports.Jobs;
 
@@ -164,12 +163,11 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Inventory
 
         /// <summary>
         /// Copy constructor over the interface. The argument must not be null, since its members
-        /// are read without a check. Id is read through IEntity because it is taken from that
-        /// interface rather than from IRptItemSummary.
+        /// are read without a check.
         /// </summary>
         public RptItemSummary(IRptItemSummary items)
         {
-            this.Id = ((IEntity)items).Id;
+            this.Id = items.Id;
             this.ItemNumber = items.ItemNumber;
             this.Name = items.Name;
             this.IsActive = items.IsActive;
