@@ -165,33 +165,33 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Inventory
         /// Copy constructor over the interface. The argument must not be null, since its members
         /// are read without a check.
         /// </summary>
-        public RptItemSummary(IRptItemSummary items)
+        public RptItemSummary(IRptItemSummary item)
         {
-            this.Id = items.Id;
-            this.ItemNumber = items.ItemNumber;
-            this.Name = items.Name;
-            this.IsActive = items.IsActive;
-            this.Description = items.Description;
-            this.IncomeAccountId = items.IncomeAccountId;
-            this.AssetAccountId = items.AssetAccountId;
-            this.CostOfSalesAccountId = items.CostOfSalesAccountId;
-            this.ExpenseAccountId = items.ExpenseAccountId;
-            this.QuantityOnHand = items.QuantityOnHand;
-            this.AverageCost = items.AverageCost;
-            this.LastCost = items.LastCost;
-            this.IsInventoried = items.IsInventoried;
-            this.BuyingUOM = items.BuyingUOM;
-            this.SupplierItemNumber = items.SupplierItemNumber;
-            this.LastPurchasePrice = items.LastPurchasePrice;
-            this.StandardCost = items.StandardCost;
-            this.SellingUOM = items.SellingUOM;
-            this.SalePrice = items.SalePrice;
-            this.CustomField1 = items.CustomField1;
-            this.CustomField2 = items.CustomField2;
-            this.CustomField3 = items.CustomField3;
-            this.CustomList1 = items.CustomList1;
-            this.CustomList2 = items.CustomList2;
-            this.CustomList3 = items.CustomList3;
+            this.Id = item.Id;
+            this.ItemNumber = item.ItemNumber;
+            this.Name = item.Name;
+            this.IsActive = item.IsActive;
+            this.Description = item.Description;
+            this.IncomeAccountId = item.IncomeAccountId;
+            this.AssetAccountId = item.AssetAccountId;
+            this.CostOfSalesAccountId = item.CostOfSalesAccountId;
+            this.ExpenseAccountId = item.ExpenseAccountId;
+            this.QuantityOnHand = item.QuantityOnHand;
+            this.AverageCost = item.AverageCost;
+            this.LastCost = item.LastCost;
+            this.IsInventoried = item.IsInventoried;
+            this.BuyingUOM = item.BuyingUOM;
+            this.SupplierItemNumber = item.SupplierItemNumber;
+            this.LastPurchasePrice = item.LastPurchasePrice;
+            this.StandardCost = item.StandardCost;
+            this.SellingUOM = item.SellingUOM;
+            this.SalePrice = item.SalePrice;
+            this.CustomField1 = item.CustomField1;
+            this.CustomField2 = item.CustomField2;
+            this.CustomField3 = item.CustomField3;
+            this.CustomList1 = item.CustomList1;
+            this.CustomList2 = item.CustomList2;
+            this.CustomList3 = item.CustomList3;
 
 
         }
