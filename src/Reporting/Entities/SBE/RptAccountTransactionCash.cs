@@ -179,7 +179,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.SBE
 					// Credit 40. Zero takes the credit branch.
 					if (value < 0)
 					{
-						Debit = value == null ? (decimal?)null : (-(decimal)value);
+						Debit = -value;
 						Credit = null;
 					}
 					else
@@ -214,7 +214,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.SBE
 					if (value < 0)
 					{
 						Debit = null;
-						Credit = value == null ? (decimal?)null : (-(decimal)value);
+						Credit = -value;
 					}
 					else
 					{
