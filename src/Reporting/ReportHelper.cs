@@ -59,39 +59,37 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting
             var thisMonthNumberOfDays = DateTime.DaysInMonth(dateOccurred.Year, dateOccurred.Month);
             var nextMonthNumberOfDays = DateTime.DaysInMonth(nextMonthDate.Year, nextMonthDate.Month);
 
-            var days = numberOfDays;
-
             switch (type)
             {
                 case TermsPaymentType.DayOfMonth:
                 case TermsPaymentType.WithinPeriod:
                 case TermsPaymentType.NetPayable:
-                    return dateOccurred.AddDays(days);
+                    return dateOccurred.AddDays(numberOfDays);
                 // The day count is a day of the month here. With 15 Mar: 0 gives the month-end, 10
                 // (already past) gives month-end + 10 = 10 Apr, 20 gives 20 Mar, and 40 is capped
                 // to 31, giving 31 Mar.
                 case TermsPaymentType.OfCurrentMonth:
-                    if (days == 0)
+                    if (numberOfDays == 0)
                         return endOfTheMonthDate;
                     // A day earlier than the transaction day rolls into next month by counting
                     // from this month-end.
-                    if (days < dateOccurred.Day)
-                        return endOfTheMonthDate.AddDays(days);
-                    if (days > thisMonthNumberOfDays)
-                        days = thisMonthNumberOfDays;
-                    return dateOccurred.AddDays(days - dateOccurred.Day);
+                    if (numberOfDays < dateOccurred.Day)
+                        return endOfTheMonthDate.AddDays(numberOfDays);
+                    if (numberOfDays > thisMonthNumberOfDays)
+                        numberOfDays = thisMonthNumberOfDays;
+                    return dateOccurred.AddDays(numberOfDays - dateOccurred.Day);
                 // The count runs from this month-end, with no cap. Zero means the whole of next
                 // month: from 31 Mar, 0 becomes 30, giving 30 Apr.
                 case TermsPaymentType.OfFollowingMonth:
-                    if (days == 0)
-                        days = nextMonthNumberOfDays;
-                    return endOfTheMonthDate.AddDays(days);
+                    if (numberOfDays == 0)
+                        numberOfDays = nextMonthNumberOfDays;
+                    return endOfTheMonthDate.AddDays(numberOfDays);
                 // Like the case above, but capped at the length of next month: from 31 Mar, 45
                 // becomes 30, giving 30 Apr.
                 case TermsPaymentType.FollowingMonth:
-                    if (days == 0 || days > nextMonthNumberOfDays)
-                        days = nextMonthNumberOfDays;
-                    return endOfTheMonthDate.AddDays(days);
+                    if (numberOfDays == 0 || numberOfDays > nextMonthNumberOfDays)
+                        numberOfDays = nextMonthNumberOfDays;
+                    return endOfTheMonthDate.AddDays(numberOfDays);
                 default:
                     return dateOccurred;
             }
