@@ -86,7 +86,7 @@ namespace VALNEVIK.Brivodex.PresentationDomain.Reporting.Entities.Accounts
             {
                 if (JournalType != -1)
                 {
-                    return (((SourceJournalTypes)JournalType).ToString());
+                    return ((SourceJournalTypes)JournalType).ToString();
                 }
                 else
                 {
